@@ -224,7 +224,7 @@ namespace GTRozszerzenie
             this.linkLabelTimeoutNowy.TabStop = true;
             this.linkLabelTimeoutNowy.Text = "Nowy:";
             this.linkLabelTimeoutNowy.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.linkLabelTimeoutNowy.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelJakoscGrafikiNowa_LinkClicked);
+            this.linkLabelTimeoutNowy.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelTimeoutNowy_LinkClicked);
             // 
             // textBoxTimeoutAkt
             // 
@@ -272,7 +272,7 @@ namespace GTRozszerzenie
             this.menuItemTimeoutAktualny});
             this.contextMenuTimeout.Name = "contextMenuCenySprzedazy";
             this.contextMenuTimeout.Size = new System.Drawing.Size(150, 230);
-            this.contextMenuTimeout.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuJakoscGrafiki_Opening);
+            this.contextMenuTimeout.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuTimeout_Opening);
             // 
             // menuItemTimeout0
             // 
@@ -347,7 +347,7 @@ namespace GTRozszerzenie
             this.menuItemTimeoutAktualny.Name = "menuItemTimeoutAktualny";
             this.menuItemTimeoutAktualny.Size = new System.Drawing.Size(149, 22);
             this.menuItemTimeoutAktualny.Text = "Aktualny";
-            this.menuItemTimeoutAktualny.Click += new System.EventHandler(this.menuItemJakoscGrafikiAktualna_Click);
+            this.menuItemTimeoutAktualny.Click += new System.EventHandler(this.menuItemTimeoutAktualny_Click);
             // 
             // formMain
             // 

@@ -31,7 +31,7 @@ namespace GTRozszerzenie
 		{
 			try
 			{
-				OdczytajJakoscGrafiki();
+				OdczytajTimeout();
 
 				// The group and Save button start disabled and are enabled only after a read
 				// without exceptions. A missing key or a bad value leaves editing off.
@@ -49,10 +49,10 @@ namespace GTRozszerzenie
 		{
 			try
 			{
-				ZapiszJakoscGrafiki();
+				ZapiszTimeout();
 				// Reading back after saving refreshes the "current" text box from the registry
 				// rather than from the control.
-				OdczytajJakoscGrafiki();
+				OdczytajTimeout();
 			}
 			catch (Exception ex)
 			{
@@ -61,7 +61,7 @@ namespace GTRozszerzenie
 			}
 		}
 
-		private void OdczytajJakoscGrafiki()
+		private void OdczytajTimeout()
 		{
 			using (var ck = Registry.CurrentUser)
 			{
@@ -87,7 +87,7 @@ namespace GTRozszerzenie
 			}
 		}
 
-		private void ZapiszJakoscGrafiki()
+		private void ZapiszTimeout()
 		{
 			using (var ck = Registry.CurrentUser)
 			{
@@ -109,7 +109,7 @@ namespace GTRozszerzenie
 		}
 
 
-		private void linkLabelJakoscGrafikiNowa_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		private void linkLabelTimeoutNowy_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			// Only a left click opens the preset menu.
 			if (e.Button != MouseButtons.Left)
@@ -121,7 +121,7 @@ namespace GTRozszerzenie
 		}
 
 
-		private void contextMenuJakoscGrafiki_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+		private void contextMenuTimeout_Opening(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			int i;
 			// "Aktualny" is enabled only when the text box holds an integer. The initial "b/d"
@@ -175,7 +175,7 @@ namespace GTRozszerzenie
 			numericUpDownTimeoutNowy.Value = 1800;
 		}
 
-		private void menuItemJakoscGrafikiAktualna_Click(object sender, EventArgs e)
+		private void menuItemTimeoutAktualny_Click(object sender, EventArgs e)
 		{
 			numericUpDownTimeoutNowy.Value = int.Parse(textBoxTimeoutAkt.Text);
 		}
