@@ -32,7 +32,7 @@ namespace GTRozszerzenie
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(formMain));
             this.imageList = new System.Windows.Forms.ImageList(this.components);
             this.linkLabelFirma = new System.Windows.Forms.LinkLabel();
-            this.labelNumeratorNowy = new System.Windows.Forms.Label();
+            this.labelCommandTimeoutNowy = new System.Windows.Forms.Label();
             this.numericUpDownTimeoutNowy = new System.Windows.Forms.NumericUpDown();
             this.btnZamknij = new System.Windows.Forms.Button();
             this.groupBoxTimeout = new System.Windows.Forms.GroupBox();
@@ -45,7 +45,7 @@ namespace GTRozszerzenie
             this.labelTimeoutAktualny = new System.Windows.Forms.Label();
             this.linkLabelTimeoutNowy = new System.Windows.Forms.LinkLabel();
             this.textBoxTimeoutAkt = new System.Windows.Forms.TextBox();
-            this.labelNumeratorAkt = new System.Windows.Forms.Label();
+            this.labelCommandTimeoutAkt = new System.Windows.Forms.Label();
             this.btnZapisz = new System.Windows.Forms.Button();
             this.contextMenuTimeout = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.menuItemTimeout0 = new System.Windows.Forms.ToolStripMenuItem();
@@ -88,14 +88,14 @@ namespace GTRozszerzenie
             this.linkLabelFirma.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.linkLabelFirma.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelFirma_LinkClicked);
             // 
-            // labelNumeratorNowy
+            // labelCommandTimeoutNowy
             // 
-            this.labelNumeratorNowy.AutoSize = true;
-            this.labelNumeratorNowy.Location = new System.Drawing.Point(284, 36);
-            this.labelNumeratorNowy.Name = "labelNumeratorNowy";
-            this.labelNumeratorNowy.Size = new System.Drawing.Size(108, 13);
-            this.labelNumeratorNowy.TabIndex = 4;
-            this.labelNumeratorNowy.Text = "Command timeout (s):";
+            this.labelCommandTimeoutNowy.AutoSize = true;
+            this.labelCommandTimeoutNowy.Location = new System.Drawing.Point(284, 36);
+            this.labelCommandTimeoutNowy.Name = "labelCommandTimeoutNowy";
+            this.labelCommandTimeoutNowy.Size = new System.Drawing.Size(108, 13);
+            this.labelCommandTimeoutNowy.TabIndex = 4;
+            this.labelCommandTimeoutNowy.Text = "Command timeout (s):";
             // 
             // numericUpDownTimeoutNowy
             // 
@@ -135,8 +135,8 @@ namespace GTRozszerzenie
             this.groupBoxTimeout.Controls.Add(this.labelTimeoutAktualny);
             this.groupBoxTimeout.Controls.Add(this.linkLabelTimeoutNowy);
             this.groupBoxTimeout.Controls.Add(this.textBoxTimeoutAkt);
-            this.groupBoxTimeout.Controls.Add(this.labelNumeratorAkt);
-            this.groupBoxTimeout.Controls.Add(this.labelNumeratorNowy);
+            this.groupBoxTimeout.Controls.Add(this.labelCommandTimeoutAkt);
+            this.groupBoxTimeout.Controls.Add(this.labelCommandTimeoutNowy);
             this.groupBoxTimeout.Controls.Add(this.numericUpDownTimeoutNowy);
             this.groupBoxTimeout.Enabled = false;
             this.groupBoxTimeout.Location = new System.Drawing.Point(4, 4);
@@ -236,14 +236,14 @@ namespace GTRozszerzenie
             this.textBoxTimeoutAkt.TabIndex = 2;
             this.textBoxTimeoutAkt.Text = "b/d";
             // 
-            // labelNumeratorAkt
+            // labelCommandTimeoutAkt
             // 
-            this.labelNumeratorAkt.AutoSize = true;
-            this.labelNumeratorAkt.Location = new System.Drawing.Point(24, 36);
-            this.labelNumeratorAkt.Name = "labelNumeratorAkt";
-            this.labelNumeratorAkt.Size = new System.Drawing.Size(108, 13);
-            this.labelNumeratorAkt.TabIndex = 1;
-            this.labelNumeratorAkt.Text = "Command timeout (s):";
+            this.labelCommandTimeoutAkt.AutoSize = true;
+            this.labelCommandTimeoutAkt.Location = new System.Drawing.Point(24, 36);
+            this.labelCommandTimeoutAkt.Name = "labelCommandTimeoutAkt";
+            this.labelCommandTimeoutAkt.Size = new System.Drawing.Size(108, 13);
+            this.labelCommandTimeoutAkt.TabIndex = 1;
+            this.labelCommandTimeoutAkt.Text = "Command timeout (s):";
             // 
             // btnZapisz
             // 
@@ -270,7 +270,7 @@ namespace GTRozszerzenie
             this.menuItemTimeout1800,
             this.toolStripMenuItem1,
             this.menuItemTimeoutAktualny});
-            this.contextMenuTimeout.Name = "contextMenuCenySprzedazy";
+            this.contextMenuTimeout.Name = "contextMenuTimeout";
             this.contextMenuTimeout.Size = new System.Drawing.Size(150, 230);
             this.contextMenuTimeout.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuTimeout_Opening);
             // 
@@ -380,12 +380,12 @@ namespace GTRozszerzenie
 
 		private System.Windows.Forms.LinkLabel linkLabelFirma;
 		private System.Windows.Forms.ImageList imageList;
-		private System.Windows.Forms.Label labelNumeratorNowy;
+		private System.Windows.Forms.Label labelCommandTimeoutNowy;
 		private System.Windows.Forms.NumericUpDown numericUpDownTimeoutNowy;
 		private System.Windows.Forms.Button btnZamknij;
 		private System.Windows.Forms.GroupBox groupBoxTimeout;
 		private System.Windows.Forms.Button btnZapisz;
-		private System.Windows.Forms.Label labelNumeratorAkt;
+		private System.Windows.Forms.Label labelCommandTimeoutAkt;
 		private System.Windows.Forms.TextBox textBoxTimeoutAkt;
 		private System.Windows.Forms.ContextMenuStrip contextMenuTimeout;
 		private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
