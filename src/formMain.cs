@@ -126,8 +126,7 @@ namespace GTRozszerzenie
 			int i;
 			// "Aktualny" is enabled only when the text box holds an integer. The initial "b/d"
 			// keeps it off, so int.Parse in its handler does not throw.
-			bool zbiu = int.TryParse(textBoxTimeoutAkt.Text, out i);
-			menuItemTimeoutAktualny.Enabled = zbiu;
+			menuItemTimeoutAktualny.Enabled = int.TryParse(textBoxTimeoutAkt.Text, out i);
 		}
 
 		private void menuItemTimeout0_Click(object sender, EventArgs e)
