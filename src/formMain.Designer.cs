@@ -57,7 +57,7 @@ namespace GTRozszerzenie
             this.menuItemTimeout600 = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemTimeout900 = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemTimeout1800 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSepAktualny = new System.Windows.Forms.ToolStripSeparator();
             this.menuItemTimeoutAktualny = new System.Windows.Forms.ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTimeoutNowy)).BeginInit();
             this.groupBoxTimeout.SuspendLayout();
@@ -268,7 +268,7 @@ namespace GTRozszerzenie
             this.menuItemTimeout600,
             this.menuItemTimeout900,
             this.menuItemTimeout1800,
-            this.toolStripMenuItem1,
+            this.toolStripSepAktualny,
             this.menuItemTimeoutAktualny});
             this.contextMenuTimeout.Name = "contextMenuTimeout";
             this.contextMenuTimeout.Size = new System.Drawing.Size(150, 230);
@@ -337,10 +337,10 @@ namespace GTRozszerzenie
             this.menuItemTimeout1800.Text = "1800 (30 min)";
             this.menuItemTimeout1800.Click += new System.EventHandler(this.menuItemTimeout1800_Click);
             // 
-            // toolStripMenuItem1
+            // toolStripSepAktualny
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(146, 6);
+            this.toolStripSepAktualny.Name = "toolStripSepAktualny";
+            this.toolStripSepAktualny.Size = new System.Drawing.Size(146, 6);
             // 
             // menuItemTimeoutAktualny
             // 
@@ -388,7 +388,7 @@ namespace GTRozszerzenie
 		private System.Windows.Forms.Label labelCommandTimeoutAkt;
 		private System.Windows.Forms.TextBox textBoxTimeoutAkt;
 		private System.Windows.Forms.ContextMenuStrip contextMenuTimeout;
-		private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
+		private System.Windows.Forms.ToolStripSeparator toolStripSepAktualny;
 		private System.Windows.Forms.ToolStripMenuItem menuItemTimeoutAktualny;
 		private System.Windows.Forms.LinkLabel linkLabelTimeoutNowy;
 		private System.Windows.Forms.Label labelTimeoutAktualny;
